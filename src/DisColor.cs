@@ -231,8 +231,10 @@ namespace DisColor
             }
             // Sort from the end of the text backwards so an insertion never shifts the indices
             // still waiting to be inserted before it. At one index, each Insert lands in front of
-            // the previous one, so the codes there end up in reverse of the ThenBy order.
-            var sortedInsertions = insertions.OrderByDescending(x => x.index).ThenBy(x => x.tag).ToList();
+            // the previous one, so the codes that end a run are inserted last and come out before
+            // the codes that start the next run there.
+            var sortedInsertions = insertions.OrderByDescending(x => x.index)
+                .ThenBy(x => x.tag == colorMap["<clear_fg>"] || x.tag == colorMap["<bg:clear_bg>"]).ToList();
 
 
             var sb = new StringBuilder(text);
