@@ -45,7 +45,7 @@ namespace Guna.UI2.WinForms
         public Color FillColor
         {
             get { return fillColor; }
-            set { fillColor = value; textBox.BackColor = value; placeholder.BackColor = value; Invalidate(); }
+            set { fillColor = value; textBox.BackColor = value; Invalidate(); }
         }
 
         public char PasswordChar
