@@ -8,7 +8,7 @@ namespace DisColor
 {
     public partial class DisColor : Form
     {
-        public Point mouseLo;
+        public Point mouseOffset;
         public DisColor()
         {
             InitializeComponent();
@@ -277,7 +277,7 @@ namespace DisColor
             // keeps the grabbed spot under the cursor. A press at (10,5) with the cursor at screen
             // (300,200) puts the form at (290,195). The form has no border, so this panel is the
             // only drag handle.
-            mouseLo = new Point(-e.X, -e.Y);
+            mouseOffset = new Point(-e.X, -e.Y);
         }
 
         private void panel1_MouseMove(object sender, MouseEventArgs e)
@@ -285,7 +285,7 @@ namespace DisColor
             if (e.Button == MouseButtons.Left)
             {
                 Point mousePos = Control.MousePosition;
-                mousePos.Offset(mouseLo.X, mouseLo.Y);
+                mousePos.Offset(mouseOffset.X, mouseOffset.Y);
                 Location = mousePos;
             }
         }
