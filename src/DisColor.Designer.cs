@@ -44,7 +44,7 @@ namespace DisColor
             turquoise_fgbutton = new Button();
             white_fgButton = new Button();
             gray4_bgButton = new Button();
-            gray_bgButton = new Button();
+            gray3_bgButton = new Button();
             clear_bgButton = new Button();
             navy_bgButton = new Button();
             orange_bgButton = new Button();
@@ -232,16 +232,16 @@ namespace DisColor
             gray4_bgButton.UseVisualStyleBackColor = false;
             gray4_bgButton.Click += gray4_bgButton_Click;
             // 
-            // gray_bgButton
+            // gray3_bgButton
             // 
-            gray_bgButton.BackColor = Color.FromArgb(131, 148, 150);
-            gray_bgButton.FlatStyle = FlatStyle.Flat;
-            gray_bgButton.Location = new Point(381, 370);
-            gray_bgButton.Name = "gray_bgButton";
-            gray_bgButton.Size = new Size(62, 39);
-            gray_bgButton.TabIndex = 28;
-            gray_bgButton.UseVisualStyleBackColor = false;
-            gray_bgButton.Click += gray3_bgButton_Click;
+            gray3_bgButton.BackColor = Color.FromArgb(131, 148, 150);
+            gray3_bgButton.FlatStyle = FlatStyle.Flat;
+            gray3_bgButton.Location = new Point(381, 370);
+            gray3_bgButton.Name = "gray3_bgButton";
+            gray3_bgButton.Size = new Size(62, 39);
+            gray3_bgButton.TabIndex = 28;
+            gray3_bgButton.UseVisualStyleBackColor = false;
+            gray3_bgButton.Click += gray3_bgButton_Click;
             // 
             // clear_bgButton
             // 
@@ -425,7 +425,7 @@ namespace DisColor
             ClientSize = new Size(692, 432);
             Controls.Add(panel1);
             Controls.Add(ResetButton);
-            Controls.Add(gray_bgButton);
+            Controls.Add(gray3_bgButton);
             Controls.Add(gray4_bgButton);
             Controls.Add(color_bgLabel);
             Controls.Add(color_fgLabel);
@@ -482,7 +482,7 @@ namespace DisColor
         private FontAwesome.Sharp.IconButton IconButtonClose;
         private FontAwesome.Sharp.IconButton iconButtonMinimize;
         private Button gray4_bgButton;
-        private Button gray_bgButton;
+        private Button gray3_bgButton;
         private FontAwesome.Sharp.IconButton ResetButton;
         private Panel panel1;
     }

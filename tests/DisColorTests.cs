@@ -102,7 +102,7 @@ namespace DisColor.Tests
             {
                 TextBox(form).Text = "hello world";
                 Select(form, 0, 5);
-                Click(form, "gray_bgButton");
+                Click(form, "gray3_bgButton");
                 Assert.Equal("```ansi\n\x1b[2;44mhello\x1b[49m world\n```", Copy(form));
             });
         }
@@ -129,7 +129,7 @@ namespace DisColor.Tests
                 Select(form, 0, 3);
                 Click(form, "red_fgButton");
                 Select(form, 1, 3);
-                Click(form, "gray_bgButton");
+                Click(form, "gray3_bgButton");
                 // Blue on "cde" drops red from "ab" too; the gray background stays.
                 Select(form, 2, 3);
                 Click(form, "blue_fgButton");
